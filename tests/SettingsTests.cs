@@ -9,7 +9,7 @@ namespace lormero.Negocio.Tests
     public class SettingsTests
     {
         // The one setting that this project's App.config sets.
-        private const string ConfiguredName = "lormero_negocio_NFeAutorizacao_NfeAutorizacao";
+        private const string ConfiguredName = nameof(Settings.lormero_negocio_NFeAutorizacao_NfeAutorizacao);
         private const string ConfiguredValue = "http://localhost:7000/nfe/nfeautorizacao.asmx";
 
         private static string DefaultOf(PropertyInfo property)
